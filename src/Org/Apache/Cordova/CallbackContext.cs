@@ -1,0 +1,33 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Apache.Cordova
+{
+	[global::Android.Runtime.Register ("org/apache/cordova/CallbackContext", DoNotGenerateAcw=true)]
+	public class CallbackContext : global::Java.Lang.Object {
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CallbackContext (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/apache/cordova/CallbackContext", typeof (CallbackContext));
+	}
+}
