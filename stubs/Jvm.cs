@@ -10,11 +10,12 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
-	// A Java class: constructors by signature, methods by "name.signature".
+	// A Java class: constructors by signature, methods by "name.signature"; an ACW class knows its managed type.
 	class JClass
 	{
 		public string Name;
 		public JClass Super;
+		public Type Managed;
 		public JClass[] Interfaces = new JClass [0];
 		public Dictionary<string, Action<JObject, object[]>> Ctors = new Dictionary<string, Action<JObject, object[]>> ();
 		public Dictionary<string, Func<JObject, object[], object>> Methods = new Dictionary<string, Func<JObject, object[], object>> ();
@@ -172,6 +173,7 @@ namespace Java.Interop
 					b = b.BaseType;
 				var added = t.GetInterfaces ().Where (i => Reg (i) != null).Except (b.GetInterfaces ()).ToArray ();
 				c = Define (t.FullName.Replace ('.', '/'), Reg (b).Name, added.Select (i => Reg (i).Name).ToArray ());
+				c.Managed = t;
 				foreach (var m in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
 					if (Reg (m.DeclaringType) == null && m.GetBaseDefinition () != m)
 						AddNative (c, m.GetBaseDefinition ());

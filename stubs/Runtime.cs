@@ -114,11 +114,11 @@ namespace Android.Runtime
 				}
 		}
 
-		// The managed type of a new peer of type t for an object of class c.
+		// The managed type of a new peer of type t for an object of class c; an ACW class gives its own.
 		internal static Type PeerType (JClass c, Type t)
 		{
 			Start ();
-			Type m = null;
+			Type m = c.Managed;
 			lock (packages)
 				for (var k = c; m == null && k != null; k = k.Super) {
 					var package = k.Name.Remove (Math.Max (0, k.Name.LastIndexOf ('/')));
