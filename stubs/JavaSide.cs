@@ -159,7 +159,7 @@ namespace Java.Interop
 			};
 			Void (engine, "loadUrl.(Ljava/lang/String;Z)V", (o, a) => {
 				Jvm.Call (o ["webView"], "loadUrl.(Ljava/lang/String;)V", a [0]);
-				if ((bool) a [1])
+				if ((bool) a [1] && Equals (Jvm.Call (o ["webView"], "getUrl.()Ljava/lang/String;"), a [0]))
 					Jvm.Call (o ["webView"], "clearHistory.()V");
 			});
 			Get (engine, "getView.()Landroid/view/View;", "webView");
