@@ -111,6 +111,7 @@ namespace ExplorerLib.Tests
 			Assert.False (engine.GoBack ());
 			engine.LoadUrl ("https://a.test/", false);
 			engine.LoadUrl ("https://b.test/", false);
+			engine.LoadUrl ("not a url", true);
 			Assert.Equal ("https://b.test/", engine.Url);
 			Assert.True (engine.CanGoBack ());
 			Assert.True (engine.GoBack ());
@@ -219,6 +220,12 @@ namespace ExplorerLib.Tests
 			Assert.Throws<ObjectDisposedException> (() => engine.LoadUrl ("https://a.test/", false));
 			Assert.Throws<ArgumentException> (() => Java.Lang.Object.GetObject<SystemWebViewEngine> (handle, JniHandleOwnership.DoNotTransfer));
 			Assert.Throws<MissingMethodException> (() => Call (Engine, new RecordingClient (), "getUrl.()Ljava/lang/String;"));
+
+			var client = new RecordingClient ();
+			var live = new SystemWebViewEngine (App, new CordovaPreferences ());
+			live.Init (null, null, client, null, null, null);
+			client.Dispose ();
+			Assert.Throws<MissingMethodException> (() => live.LoadUrl ("https://a.test/", false));
 		}
 	}
 }
