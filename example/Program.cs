@@ -41,5 +41,5 @@ class PrintingClient : Java.Lang.Object, ICordovaWebViewEngineClient
 	public void OnReceivedError (int code, string description, string url) => Console.WriteLine ($"error {code} ({description}): {url}");
 
 	// Answers the back key by going back in the engine's history.
-	public Java.Lang.Boolean OnDispatchKeyEvent (KeyEvent e) => new Java.Lang.Boolean (e.KeyCode == Keycode.Back && engine.GoBack ());
+	public Java.Lang.Boolean OnDispatchKeyEvent (KeyEvent e) => e.KeyCode == Keycode.Back ? new Java.Lang.Boolean (engine.GoBack ()) : null;
 }
