@@ -48,7 +48,7 @@ namespace Org.Apache.Cordova
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_pluginName);
 				// A null pluginManager is passed to Java as a null reference.
-				__args [1] = new JniArgumentValue (pluginManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) pluginManager).Handle);
+				__args [1] = new JniArgumentValue (pluginManager == null ? IntPtr.Zero : pluginManager.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lorg/apache/cordova/PluginManager;)V", GetType (), __args);
 				// The managed peer is bound to the new handle before the Java constructor runs in
 				// FinishCreateInstance, so calls back into this object during construction reach

@@ -217,8 +217,8 @@ namespace Org.Apache.Cordova.Engine {
 			// The array lives on the stack only for this call. Its length must equal the parameter
 			// count in __id, which is 2 here.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 			// GetType() rather than typeof(SystemWebViewEngine) lets a managed subclass get its
 			// own Java peer type.
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
@@ -245,7 +245,7 @@ namespace Org.Apache.Cordova.Engine {
 
 			const string __id = "(Lorg/apache/cordova/engine/SystemWebView;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
@@ -262,8 +262,8 @@ namespace Org.Apache.Cordova.Engine {
 
 			const string __id = "(Landroid/content/Context;Lorg/apache/cordova/CordovaPreferences;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
@@ -592,9 +592,9 @@ namespace Org.Apache.Cordova.Engine {
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-			__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
-			__args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
-			__args [5] = new JniArgumentValue ((p5 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p5).Handle);
+			__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : p3.Handle);
+			__args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : p4.Handle);
+			__args [5] = new JniArgumentValue ((p5 == null) ? IntPtr.Zero : p5.Handle);
 			try {
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
