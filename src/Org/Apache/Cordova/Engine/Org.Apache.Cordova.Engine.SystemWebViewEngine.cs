@@ -74,11 +74,11 @@ namespace Org.Apache.Cordova.Engine {
 				// This creates a local reference that the finally block must delete. Local
 				// reference slots are limited, and repeated sets would exhaust them. A null value
 				// yields a zero handle, which stores Java null in the field.
-				IntPtr jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("bridge.Lorg/apache/cordova/CordovaBridge;", this, new JniObjectReference (jnienv));
+					_members.InstanceFields.SetValue ("bridge.Lorg/apache/cordova/CordovaBridge;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -91,11 +91,11 @@ namespace Org.Apache.Cordova.Engine {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Cordova.ICordovaWebViewEngineClient> (_members.InstanceFields.GetObjectValue ("client.Lorg/apache/cordova/CordovaWebViewEngine$Client;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("client.Lorg/apache/cordova/CordovaWebViewEngine$Client;", this, new JniObjectReference (jnienv));
+					_members.InstanceFields.SetValue ("client.Lorg/apache/cordova/CordovaWebViewEngine$Client;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -106,11 +106,11 @@ namespace Org.Apache.Cordova.Engine {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Cordova.ICordovaInterface> (_members.InstanceFields.GetObjectValue ("cordova.Lorg/apache/cordova/CordovaInterface;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("cordova.Lorg/apache/cordova/CordovaInterface;", this, new JniObjectReference (jnienv));
+					_members.InstanceFields.SetValue ("cordova.Lorg/apache/cordova/CordovaInterface;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -121,11 +121,11 @@ namespace Org.Apache.Cordova.Engine {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Cordova.NativeToJsMessageQueue> (_members.InstanceFields.GetObjectValue ("nativeToJsMessageQueue.Lorg/apache/cordova/NativeToJsMessageQueue;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("nativeToJsMessageQueue.Lorg/apache/cordova/NativeToJsMessageQueue;", this, new JniObjectReference (jnienv));
+					_members.InstanceFields.SetValue ("nativeToJsMessageQueue.Lorg/apache/cordova/NativeToJsMessageQueue;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -136,11 +136,11 @@ namespace Org.Apache.Cordova.Engine {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Cordova.ICordovaWebView> (_members.InstanceFields.GetObjectValue ("parentWebView.Lorg/apache/cordova/CordovaWebView;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("parentWebView.Lorg/apache/cordova/CordovaWebView;", this, new JniObjectReference (jnienv));
+					_members.InstanceFields.SetValue ("parentWebView.Lorg/apache/cordova/CordovaWebView;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -151,11 +151,11 @@ namespace Org.Apache.Cordova.Engine {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Cordova.PluginManager> (_members.InstanceFields.GetObjectValue ("pluginManager.Lorg/apache/cordova/PluginManager;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("pluginManager.Lorg/apache/cordova/PluginManager;", this, new JniObjectReference (jnienv));
+					_members.InstanceFields.SetValue ("pluginManager.Lorg/apache/cordova/PluginManager;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -166,11 +166,11 @@ namespace Org.Apache.Cordova.Engine {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Cordova.CordovaPreferences> (_members.InstanceFields.GetObjectValue ("preferences.Lorg/apache/cordova/CordovaPreferences;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("preferences.Lorg/apache/cordova/CordovaPreferences;", this, new JniObjectReference (jnienv));
+					_members.InstanceFields.SetValue ("preferences.Lorg/apache/cordova/CordovaPreferences;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -181,11 +181,11 @@ namespace Org.Apache.Cordova.Engine {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Cordova.CordovaResourceApi> (_members.InstanceFields.GetObjectValue ("resourceApi.Lorg/apache/cordova/CordovaResourceApi;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("resourceApi.Lorg/apache/cordova/CordovaResourceApi;", this, new JniObjectReference (jnienv));
+					_members.InstanceFields.SetValue ("resourceApi.Lorg/apache/cordova/CordovaResourceApi;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -196,11 +196,11 @@ namespace Org.Apache.Cordova.Engine {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Cordova.Engine.SystemWebView> (_members.InstanceFields.GetObjectValue ("webView.Lorg/apache/cordova/engine/SystemWebView;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr jnienv = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("webView.Lorg/apache/cordova/engine/SystemWebView;", this, new JniObjectReference (jnienv));
+					_members.InstanceFields.SetValue ("webView.Lorg/apache/cordova/engine/SystemWebView;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (jnienv);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
