@@ -23,7 +23,7 @@ namespace Org.Apache.Cordova.Engine {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.cordova.engine']/class[@name='SystemWebViewEngine']/field[@name='TAG']"
 		[Register ("TAG")]
-		public const string Tag = (string) "SystemWebViewEngine";
+		public const string Tag = "SystemWebViewEngine";
 		/// <summary>
 		/// This exposes the JNI class handle to other binding code. _members owns the handle, so
 		/// callers must not delete it.
